@@ -5,14 +5,6 @@ namespace Zeichengenerator_F2000
 {
     public partial class Form1 : Form
     {
-        public byte[] b_ZGNEU;
-        private ushort i_Adresse;
-        private byte b_Symbol;
-        private RadioButton RB_12x14;
-        private RadioButton RB_12x10;
-        private bool[,] bo_ByteNadel;
-        public byte[] b_ZG20;
-
         private void ZeicheNummeraktualisieren()
         {
             StartAdresse();

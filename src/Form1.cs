@@ -228,6 +228,10 @@ namespace Zeichengenerator_F2000
 		/// </summary>
 		UInt16 calcCRC16 = 0xffff;
 		/// <summary>
+		/// CRC-16 table with 256 entries, filled by CRC_Load and read by Crc16.
+		/// </summary>
+		static int[] crc_tabccitt = new int[256];
+		/// <summary>
 		/// 29 by 7 grid of needle states, one flag per bit of a column byte.
 		/// </summary>
 		bool[,]	bo_ByteNadel = new bool[29,7];
