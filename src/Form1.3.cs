@@ -8,18 +8,18 @@ namespace Zeichengenerator_F2000
         private void ZeicheNummeraktualisieren()
         {
             StartAdresse();
-            var spalten = 17;
+            var spalten = 18;
             if (RB_12x10.Checked)
             {
                 spalten += 2;
-                if (RB_12x14.Checked)
-                {
-                    spalten += 8;
-                }
+            }
+            if (RB_12x14.Checked)
+            {
+                spalten += 10;
             }
 
-            // Columns are numbered from 1, so 17 columns read bytes i_Adresse through
-            // i_Adresse+16.
+            // Columns are numbered from 1, so 18 columns read bytes i_Adresse through
+            // i_Adresse+17.
             for (var x = 1; x <= spalten; x++)
             {
                 b_Symbol = b_ZGNEU[i_Adresse + x - 1];

@@ -179,9 +179,9 @@ namespace Zeichengenerator_F2000
             // ready for the optional extra rows.
             i++;
 
-            // Rows 19 and 20 complete the 20-byte 12x10 glyph. These counts must match the byte
-            // counts restored by BT_Verwerfen_Click.
-            if (RB_12x10.Checked == true)
+            // Rows 19 and 20 complete the 20-byte 12x10 glyph and continue the 12x14 one. These
+            // counts must match the byte counts restored by BT_Verwerfen_Click.
+            if (RB_12x10.Checked == true | RB_12x14.Checked == true)
             {
                 if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
                 if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
@@ -284,6 +284,7 @@ namespace Zeichengenerator_F2000
             Anzeige_Zeichen();
             // The checksum is not updated here. It is recomputed only when the image is saved.
             bt_Speichern.Enabled = true;
+            bt_Verwerfen.Enabled = true;
         }
 
         /// <summary>
