@@ -174,9 +174,9 @@ namespace Zeichengenerator_F2000
             N10Sp9.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp9.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
             // Rows 1 to 9 always use bytes 0 to 17. Row 10, at bytes 18 and 19, is read only for
-            // 12x10, 12x14 or Symbol. Any other size leaves rows 10 to 14 showing whatever colours
-            // they had before.
-            if (RB_12x10.Checked | RB_12x14.Checked | RB_Symbol.Checked)
+            // 12x10, 12x14 or a symbol. Any other size leaves rows 10 to 14 showing whatever
+            // colours they had before.
+            if (RB_12x10.Checked | RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
             {
                 a = (byte)(a + 1); //       ist für Byte 18
                 b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
@@ -196,10 +196,10 @@ namespace Zeichengenerator_F2000
                 N8Sp10.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                 N10Sp10.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                 N12Sp10.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                // Rows 11 to 14, at bytes 20 to 27, are read only for 12x14 or Symbol. So the
+                // Rows 11 to 14, at bytes 20 to 27, are read only for 12x14 or a symbol. So the
                 // highest offset read is i_Adresse + 27, and i_Adresse must leave that many bytes
                 // inside b_ZGNEU.
-                if (RB_12x14.Checked | RB_Symbol.Checked)
+                if (RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
                 {
                     a = (byte)(a + 1); //       ist für Byte 20
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
