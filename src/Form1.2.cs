@@ -296,14 +296,14 @@ namespace Zeichengenerator_F2000
         /// </summary>
         private void StartAdresse()
         {
-            // A character takes 18 bytes unless 12x10 (20) or 12x14 (28) is checked. RB_Symbol is
-            // not tested here, so with Symbol checked the address steps by 18 bytes per character.
+            // A character takes 18 bytes unless 12x10 (20) or 12x14 or a symbol (28) is checked,
+            // the same counts that Anzeige_Zeichen draws.
             byte ByteProZeichen = 18;
             if (RB_12x10.Checked)
             {
                 ByteProZeichen = 20;
             }
-            else if (RB_12x14.Checked)
+            else if (RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
             {
                 ByteProZeichen = 28;
             }

@@ -13,7 +13,7 @@ namespace Zeichengenerator_F2000
             {
                 spalten += 2;
             }
-            if (RB_12x14.Checked)
+            if (RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
             {
                 spalten += 10;
             }
@@ -39,8 +39,9 @@ namespace Zeichengenerator_F2000
             Button_sperre();
             // Copy the table so that later edits leave b_ZG20 unchanged for the next reset.
             b_ZGNEU = (byte[])b_ZG20.Clone();
+            ZeichenNummer.Value = 1;
             i_Adresse = 0;
-            Anzeige_Zeichen();
+            ZeicheNummeraktualisieren();
         }
     }
 }

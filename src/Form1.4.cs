@@ -179,9 +179,9 @@ namespace Zeichengenerator_F2000
             // ready for the optional extra rows.
             i++;
 
-            // Rows 19 and 20 complete the 20-byte 12x10 glyph and continue the 12x14 one. These
+            // Rows 19 and 20 complete the 20-byte 12x10 glyph and continue the 28-byte one. These
             // counts must match the byte counts restored by BT_Verwerfen_Click.
-            if (RB_12x10.Checked == true | RB_12x14.Checked == true)
+            if (RB_12x10.Checked == true | RB_12x14.Checked == true | RB_Symbol.Checked == true | RB_Symbol2.Checked == true)
             {
                 if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
                 if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
@@ -203,7 +203,7 @@ namespace Zeichengenerator_F2000
                 i++;
                 // Rows 21 to 28 extend the glyph to 28 bytes. The last row has no increment
                 // because nothing follows it.
-                if (RB_12x14.Checked == true)
+                if (RB_12x14.Checked == true | RB_Symbol.Checked == true | RB_Symbol2.Checked == true)
                 {
                     // Section 12x14
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
@@ -296,11 +296,11 @@ namespace Zeichengenerator_F2000
 
             byte counter;
             // 18 bytes is the 12x9 size, and it is used whenever neither of the other formats is
-            // selected. 12x10 uses 20 bytes and 12x14 uses 28, the same counts that
+            // selected. 12x10 uses 20 bytes and 12x14 or a symbol 28, the same counts that
             // BT_uebernehmen_Click writes.
             counter = 18;
             if (RB_12x10.Checked == true) { counter = 20; }
-            else if (RB_12x14.Checked == true) { counter = 28; }
+            else if (RB_12x14.Checked == true | RB_Symbol.Checked == true | RB_Symbol2.Checked == true) { counter = 28; }
 
             // The three cases differ only in their loop bound. Each one copies exactly the bytes
             // that belong to one glyph in the selected format.
@@ -327,8 +327,8 @@ namespace Zeichengenerator_F2000
                     }
                     break;
             }
-            // Redraws the glyph so the display matches the restored bytes.
-            Anzeige_Zeichen();
+            // Reads and redraws the glyph so the grid state and the display match the restored bytes.
+            ZeicheNummeraktualisieren();
 
         }
 
@@ -371,11 +371,14 @@ namespace Zeichengenerator_F2000
                 {
                     // The file is written byte for byte with no header, so a saved file has
                     // exactly ROM bytes and passes the length check on loading.
-                    for (int i = 0; i < ROM; i++)
+                    using (BinStream)
                     {
-                        BinStream.WriteByte(b_ZGNEU[i]);
+                        for (int i = 0; i < ROM; i++)
+                        {
+                            BinStream.WriteByte(b_ZGNEU[i]);
+                        }
+                        BinStream.Close();
                     }
-                    BinStream.Close();
                 }
             }
             // Runs whether or not the dialog was confirmed. Accept, save and discard stay disabled
@@ -401,6 +404,9 @@ namespace Zeichengenerator_F2000
         private void ZGLaden_Click(System.Object sender, System.EventArgs e)
         {
             System.IO.Stream BinStream;
+            // The file is read into b_Datei, so the image in use stays as it was unless the whole
+            // file is read and its CRC is right.
+            byte[] b_Datei = new byte[ROM];
 
             // CRC16 Startwert 0xFFFF
             calcCRC16 = 0xFFFF;
@@ -431,13 +437,10 @@ namespace Zeichengenerator_F2000
                                 for (int i = 0; i < 2048; i++)
                                 {
                                     // ReadByte returns an int, and the cast keeps its low byte.
-                                    b_ZG20[i] = (byte)BinStream.ReadByte();
+                                    b_Datei[i] = (byte)BinStream.ReadByte();
                                     if (i < 2046)
-                                    { calcCRC16 = Crc16(calcCRC16, b_ZG20[i]); }
+                                    { calcCRC16 = Crc16(calcCRC16, b_Datei[i]); }
                                 }
-                                // b_ZGNEU is a separate copy, so edits never touch b_ZG20. Discard
-                                // relies on this to restore the bytes as they were loaded.
-                                b_ZGNEU = (byte[])b_ZG20.Clone();
                                 BinStream.Close();
                             }
                         }
@@ -445,6 +448,7 @@ namespace Zeichengenerator_F2000
                         {
                             System.Windows.Forms.MessageBox.Show("Fehler: Kann F2000 EPROM Daten nicht laden. Original fehler: " + ex.Message,
                                 "Dateifehler", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            return;
                         }
                     }
                     else
@@ -452,21 +456,26 @@ namespace Zeichengenerator_F2000
                         BinStream.Close();
                         System.Windows.Forms.MessageBox.Show("Fehler:" + oFD.FileName + " hat die falsche Länge.", "Dateilänge falsch",
                             System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                        return;
                     }
                 }
                 // CRC16 über Buffer berechnen
-                if (calcCRC16 != (b_ZG20[(ROM - 2)] << 8) + b_ZG20[(ROM - 1)])
+                if (calcCRC16 != (b_Datei[(ROM - 2)] << 8) + b_Datei[(ROM - 1)])
                 {
                     System.Windows.Forms.MessageBox.Show("Fehler: Varianten ROM CRC-Fehler.", "Defekte oder falsche Datei",
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 }
                 else
                 {
+                    b_ZG20 = b_Datei;
+                    // b_ZGNEU is a separate copy, so edits never touch b_ZG20. Discard relies on
+                    // this to restore the bytes as they were loaded.
+                    b_ZGNEU = (byte[])b_ZG20.Clone();
                     // After a valid load, the view goes back to the first glyph, which starts at
                     // address 0.
                     ZeichenNummer.Value = 1;
                     i_Adresse = 0;
-                    Anzeige_Zeichen();
+                    ZeicheNummeraktualisieren();
 
                 }
             }
@@ -484,16 +493,19 @@ namespace Zeichengenerator_F2000
         private void RB_12x14_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             Auswahl(2);
+            ZeicheNummeraktualisieren();
         }
 
         private void RB_12x10_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             Auswahl(1);
+            ZeicheNummeraktualisieren();
         }
 
         private void RB_12x9_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             Auswahl(0);
+            ZeicheNummeraktualisieren();
         }
     }
 }

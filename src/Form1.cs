@@ -8,7 +8,7 @@ namespace Zeichengenerator_F2000
 	{
 		const UInt16 ROM = 2048;          //max. Länge ROM
 
-        public byte[] b_ZGNEU;
+        public byte[] b_ZGNEU = new byte[ROM];
 
 		UInt16 i_Adresse;
         byte b_Symbol;
@@ -263,13 +263,12 @@ namespace Zeichengenerator_F2000
 		{
 			oFD.FileName = "F2000_ZG.init";
 			// The relative name resolves against the current working directory, not against
-			// InitialDirectory set below, so the length is checked on that path. A missing file
-			// makes fileinfo.Length throw before any message box.
+			// InitialDirectory set below, so the length is checked on that path.
 			FileInfo fileinfo = new FileInfo(oFD.FileName);
 
-			// The image must be exactly 2048 bytes; any other length skips loading, leaving b_ZG20
-			// all zero and b_ZGNEU null.
-			if (fileinfo.Length == ROM)
+			// The image must be there and exactly 2048 bytes; else loading is skipped, leaving
+			// b_ZG20 and b_ZGNEU all zero.
+			if (fileinfo.Exists && fileinfo.Length == ROM)
 			{
 				oFD.RestoreDirectory = true;
 				oFD.InitialDirectory = System.Windows.Forms.Application.StartupPath;

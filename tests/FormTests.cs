@@ -30,7 +30,7 @@ namespace Zeichengenerator_F2000.Tests
         }
 
         [Fact]
-        public void Start_mit_CRC_Fehler_meldet_ihn_und_zeigt_Zeichen_1()
+        public void Start_mit_fehlerhafter_oder_ohne_Datei_meldet_es_und_oeffnet_das_Fenster()
         {
             var init = Sitzung.Bild(Punkt(0, 0));
             init[2047] ^= 1;
@@ -39,6 +39,15 @@ namespace Zeichengenerator_F2000.Tests
                 Assert.Equal(new[] { "Defekte oder falsche Datei" }, s.Meldungen);
                 Assert.True(s.Schwarz("HSp1"));
             });
+
+            foreach (var falsch in new[] { null, new byte[2047] })
+            {
+                Sitzung.Mit(falsch, s =>
+                {
+                    Assert.Equal("Dateilänge falsch", s.Meldungen.First());
+                    Assert.True(s.Form.Visible);
+                });
+            }
         }
 
         [Fact]
@@ -87,13 +96,28 @@ namespace Zeichengenerator_F2000.Tests
                 s.Klick("RB_12x14");
                 Assert.True(Enumerable.Range(10, 5).All(sp => Gezeigt(s, sp)));
             });
+
+            // Glyph 2 starts at 18 in 12x9 and at 28 in 12x14, which has HSp1 set; the symbol at
+            // 1216 has none.
+            Sitzung.Mit(Sitzung.Bild(Punkt(28, 0)), s =>
+            {
+                s.Feld<NumericUpDown>("ZeichenNummer").Value = 2;
+                Assert.False(s.Schwarz("HSp1"));
+                s.Klick("RB_12x14");
+                Assert.True(s.Schwarz("HSp1"));
+                s.Klick("RB_Symbol");
+                Assert.False(s.Schwarz("HSp1"));
+                s.Klick("RB_12x14");
+                Assert.True(s.Schwarz("HSp1"));
+            });
         }
 
         [Fact]
         public void Symbole_zeigen_ihr_Zeichen_im_gewaehlten_Zeichensatz()
         {
-            // Each symbol has one dot in column 12 (its byte 22): N1, N3, N5 and N7.
-            var init = Sitzung.Bild(Punkt(1216 + 22, 1), Punkt(1244 + 22, 2), Punkt(1344 + 22, 3), Punkt(1894 + 22, 4));
+            // Each symbol has one dot in column 12 (its byte 22): N1, N3, N5 and N7. Glyph 2, at
+            // 28 as a symbol is 28 bytes long, has one at N3Sp13 (its byte 24).
+            var init = Sitzung.Bild(Punkt(1216 + 22, 1), Punkt(1244 + 22, 2), Punkt(1344 + 22, 3), Punkt(1894 + 22, 4), Punkt(28 + 24, 2));
             Sitzung.Mit(init, s =>
             {
                 var zellen = new[] { "N1Sp12", "N3Sp12", "N5Sp12", "N7Sp12" };
@@ -108,6 +132,17 @@ namespace Zeichengenerator_F2000.Tests
                         Assert.True(Enumerable.Range(1, 14).All(sp => Gezeigt(s, sp)));
                     }
                 }
+
+                s.Klick("RB_Symbol");
+                s.Feld<NumericUpDown>("ZeichenNummer").Value = 2;
+                Assert.True(s.Schwarz("N3Sp13"));
+                s.Klick("N1Sp12");
+                s.Klick("bt_uebernehmen");
+                var bild = s.Feld<byte[]>("b_ZGNEU");
+                Assert.Equal(0, bild[28 + 22] & 2);
+                Assert.Equal(0, bild[28 + 24] & 4);
+                s.Klick("bt_Verwerfen");
+                Assert.Equal(s.Feld<byte[]>("b_ZG20"), s.Feld<byte[]>("b_ZGNEU"));
             });
         }
 
@@ -171,20 +206,39 @@ namespace Zeichengenerator_F2000.Tests
                 s.Klick("bt_Verwerfen");
                 Assert.Equal(s.Feld<byte[]>("b_ZG20"), s.Feld<byte[]>("b_ZGNEU"));
                 Assert.True(!s.Schwarz("N1Sp1") && s.Schwarz("HSp1"));
+
+                // The discarded dot stays discarded when the next edit is taken.
+                s.Klick("N3Sp1");
+                s.Klick("bt_uebernehmen");
+                Assert.Equal(2, s.Feld<byte[]>("b_ZGNEU")[0] & 2);
             });
         }
 
         [Fact]
         public void Reload_verwirft_alle_Aenderungen_und_sperrt_die_Knoepfe()
         {
-            Sitzung.Mit(Sitzung.Bild(), s =>
+            Sitzung.Mit(Sitzung.Bild(Punkt(0, 0)), s =>
             {
+                s.Feld<NumericUpDown>("ZeichenNummer").Value = 2;
                 s.Klick("N1Sp1");
                 s.Klick("bt_uebernehmen");
                 s.Klick("bt_Reload");
 
                 Assert.Equal(s.Feld<byte[]>("b_ZG20"), s.Feld<byte[]>("b_ZGNEU"));
                 Assert.False(s.Feld<Button>("bt_uebernehmen").Enabled || s.Feld<Button>("bt_Speichern").Enabled || s.Feld<Button>("bt_Verwerfen").Enabled);
+
+                // Glyph 1 is shown, and an edit is taken into glyph 1 alone; the dot dropped by a
+                // reload on glyph 1 stays dropped.
+                Assert.Equal(1, s.Feld<NumericUpDown>("ZeichenNummer").Value);
+                s.Klick("N3Sp1");
+                s.Klick("bt_uebernehmen");
+                var bild = s.Feld<byte[]>("b_ZGNEU");
+                Assert.Equal(new[] { 0, 2, 0 }, new[] { bild[0] & 1, bild[0] & 2, bild[0] & 4 });
+                s.Klick("bt_Reload");
+                s.Klick("N5Sp1");
+                s.Klick("bt_uebernehmen");
+                bild = s.Feld<byte[]>("b_ZGNEU");
+                Assert.Equal(new[] { 0, 2, 4, 0 }, new[] { bild[0] & 1, bild[0] & 2, bild[0] & 4, bild[0] & 8 });
             });
         }
 
@@ -225,15 +279,28 @@ namespace Zeichengenerator_F2000.Tests
                 File.WriteAllBytes(datei, new byte[2047]);
                 s.Dateien.Enqueue(datei);
                 s.Klick("ZGLaden");
-                Assert.Equal("Dateilänge falsch", s.Meldungen.First());
+                Assert.Equal(new[] { "Dateilänge falsch" }, s.Meldungen);
                 Assert.Equal(neu, s.Feld<byte[]>("b_ZG20"));
 
+                // A file with a wrong CRC leaves the image as it was.
                 s.Meldungen.Clear();
-                neu[2047] ^= 1;
-                File.WriteAllBytes(datei, neu);
+                var kaputt = Sitzung.Bild(Punkt(1, 1));
+                kaputt[2047] ^= 1;
+                File.WriteAllBytes(datei, kaputt);
                 s.Dateien.Enqueue(datei);
                 s.Klick("ZGLaden");
                 Assert.Equal(new[] { "Defekte oder falsche Datei" }, s.Meldungen);
+                Assert.Equal(neu, s.Feld<byte[]>("b_ZG20"));
+                Assert.Equal(neu, s.Feld<byte[]>("b_ZGNEU"));
+
+                // Loaded while glyph 1 is shown, an edit builds on the new glyph 1 (N2Sp1 only).
+                File.WriteAllBytes(datei, Sitzung.Bild(Punkt(1, 1)));
+                s.Dateien.Enqueue(datei);
+                s.Klick("ZGLaden");
+                s.Klick("N3Sp1");
+                s.Klick("bt_uebernehmen");
+                var bild = s.Feld<byte[]>("b_ZGNEU");
+                Assert.Equal(new[] { 1, 0 }, new[] { bild[0] & 1, bild[1] & 2 });
             });
         }
 
