@@ -16,6 +16,15 @@ namespace Zeichengenerator_F2000
         /// </summary>
         private void Anzeige_Zeichen()
         {
+            // The needle states are read from the bytes drawn below, all 28 of them, so that
+            // Übernehmen writes the character shown and not one shown before.
+            for (var x = 1; x <= 28; x++)
+            {
+                for (var nadel = 0; nadel < 7; nadel++)
+                {
+                    bo_ByteNadel[x, nadel] = (b_ZGNEU[i_Adresse + x - 1] & (1 << nadel)) <= 0;
+                }
+            }
             // Offset of the byte being read, relative to i_Adresse. It runs from 0 up to 17, 19 or
             // 27 depending on the size.
             byte a; // ist das Offset für die Höhe Zeile

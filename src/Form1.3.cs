@@ -13,7 +13,7 @@ namespace Zeichengenerator_F2000
             {
                 spalten += 2;
             }
-            if (RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
+            if (RB_12x14.Checked)
             {
                 spalten += 10;
             }
@@ -41,7 +41,7 @@ namespace Zeichengenerator_F2000
             b_ZGNEU = (byte[])b_ZG20.Clone();
             ZeichenNummer.Value = 1;
             i_Adresse = 0;
-            ZeicheNummeraktualisieren();
+            Anzeige_Zeichen();
         }
     }
 }

@@ -327,8 +327,8 @@ namespace Zeichengenerator_F2000
                     }
                     break;
             }
-            // Reads and redraws the glyph so the grid state and the display match the restored bytes.
-            ZeicheNummeraktualisieren();
+            // Redraws the glyph so the display matches the restored bytes.
+            Anzeige_Zeichen();
 
         }
 
@@ -475,7 +475,7 @@ namespace Zeichengenerator_F2000
                     // address 0.
                     ZeichenNummer.Value = 1;
                     i_Adresse = 0;
-                    ZeicheNummeraktualisieren();
+                    Anzeige_Zeichen();
 
                 }
             }

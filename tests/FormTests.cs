@@ -133,7 +133,13 @@ namespace Zeichengenerator_F2000.Tests
                     }
                 }
 
+                // An edit of the symbol shown keeps its other dot.
                 s.Klick("RB_Symbol");
+                s.Klick("N1Sp12");
+                s.Klick("bt_uebernehmen");
+                Assert.Equal(0, s.Feld<byte[]>("b_ZGNEU")[1344 + 22] & (2 | 8));
+                s.Klick("bt_Verwerfen");
+
                 s.Feld<NumericUpDown>("ZeichenNummer").Value = 2;
                 Assert.True(s.Schwarz("N3Sp13"));
                 s.Klick("N1Sp12");
