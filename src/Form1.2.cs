@@ -16,15 +16,31 @@ namespace Zeichengenerator_F2000
         /// </summary>
         private void Anzeige_Zeichen()
         {
-            // The needle states are read from the bytes drawn below, all 28 of them, so that
-            // Übernehmen writes the character shown and not one shown before.
-            for (var x = 1; x <= 28; x++)
+            // The needle states are read from the bytes drawn below, so that Übernehmen writes
+            // the character shown and not one shown before.
+            var spalten = 18;
+            if (RB_12x10.Checked)
             {
+                spalten += 2;
+            }
+            if (RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
+            {
+                spalten += 10;
+            }
+
+            // Columns are numbered from 1, so 18 columns read bytes i_Adresse through
+            // i_Adresse+17.
+            for (var x = 1; x <= spalten; x++)
+            {
+                b_Symbol = b_ZGNEU[i_Adresse + x - 1];
                 for (var nadel = 0; nadel < 7; nadel++)
                 {
-                    bo_ByteNadel[x, nadel] = (b_ZGNEU[i_Adresse + x - 1] & (1 << nadel)) <= 0;
+                    // An entry is true when the needle's bit is clear, so a set bit leaves that
+                    // dot unmarked.
+                    bo_ByteNadel[x, nadel] = (b_Symbol & (1 << nadel)) <= 0;
                 }
             }
+
             // Offset of the byte being read, relative to i_Adresse. It runs from 0 up to 17, 19 or
             // 27 depending on the size.
             byte a; // ist das Offset für die Höhe Zeile
