@@ -306,7 +306,7 @@ namespace Zeichengenerator_F2000
         /// The steps must stay in this order, because Anzeige_Zeichen reads i_Adresse and that is
         /// only correct after StartAdresse has run for the new number.
         /// </summary>
-        private void ZeichenNummer_SelectedIndexChanged(object sender, EventArgs e)
+        private void ZeichenNummer_ValueChanged(object sender, EventArgs e)
         {
             ZeicheNummeraktualisieren();
             StartAdresse();

@@ -2213,7 +2213,7 @@ namespace Zeichengenerator_F2000
             0,
             0,
             0});
-            this.ZeichenNummer.ValueChanged += new System.EventHandler(this.ZeichenNummer_SelectedIndexChanged);
+            this.ZeichenNummer.ValueChanged += new System.EventHandler(this.ZeichenNummer_ValueChanged);
             // 
             // gB_Aenderung
             // 
