@@ -62,7 +62,7 @@ namespace Zeichengenerator_F2000
             N8Sp1.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp1.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp1.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //   ist für Byte 2
+            a++; //   ist für Byte 2
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp2.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp2.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -71,7 +71,7 @@ namespace Zeichengenerator_F2000
             N7Sp2.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp2.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp2.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //      ist für Byte 3   
+            a++; //      ist für Byte 3   
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp2.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp2.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -79,7 +79,7 @@ namespace Zeichengenerator_F2000
             N8Sp2.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp2.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp2.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 4
+            a++; //       ist für Byte 4
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp3.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp3.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -88,7 +88,7 @@ namespace Zeichengenerator_F2000
             N7Sp3.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp3.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp3.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 5
+            a++; //       ist für Byte 5
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp3.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp3.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -96,7 +96,7 @@ namespace Zeichengenerator_F2000
             N8Sp3.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp3.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp3.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 6
+            a++; //       ist für Byte 6
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp4.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp4.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -105,7 +105,7 @@ namespace Zeichengenerator_F2000
             N7Sp4.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp4.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp4.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 7 
+            a++; //       ist für Byte 7 
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp4.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp4.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -113,7 +113,7 @@ namespace Zeichengenerator_F2000
             N8Sp4.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp4.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp4.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 8
+            a++; //       ist für Byte 8
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp5.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp5.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -122,7 +122,7 @@ namespace Zeichengenerator_F2000
             N7Sp5.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp5.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp5.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 9
+            a++; //       ist für Byte 9
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp5.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp5.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -130,7 +130,7 @@ namespace Zeichengenerator_F2000
             N8Sp5.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp5.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp5.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 10
+            a++; //       ist für Byte 10
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp6.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp6.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -139,7 +139,7 @@ namespace Zeichengenerator_F2000
             N7Sp6.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp6.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp6.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 11
+            a++; //       ist für Byte 11
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp6.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp6.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -147,7 +147,7 @@ namespace Zeichengenerator_F2000
             N8Sp6.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp6.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp6.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 12
+            a++; //       ist für Byte 12
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp7.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp7.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -156,7 +156,7 @@ namespace Zeichengenerator_F2000
             N7Sp7.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp7.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp7.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 13
+            a++; //       ist für Byte 13
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp7.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp7.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -164,7 +164,7 @@ namespace Zeichengenerator_F2000
             N8Sp7.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp7.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp7.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 14
+            a++; //       ist für Byte 14
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp8.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp8.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -173,7 +173,7 @@ namespace Zeichengenerator_F2000
             N7Sp8.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp8.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp8.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 15
+            a++; //       ist für Byte 15
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp8.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp8.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -181,7 +181,7 @@ namespace Zeichengenerator_F2000
             N8Sp8.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N10Sp8.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N12Sp8.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //      ist für Byte 16
+            a++; //      ist für Byte 16
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             HSp9.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
             N1Sp9.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -190,7 +190,7 @@ namespace Zeichengenerator_F2000
             N7Sp9.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
             N9Sp9.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
             N11Sp9.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-            a = (byte)(a + 1); //       ist für Byte 17
+            a++; //       ist für Byte 17
             b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
             N2Sp9.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
             N4Sp9.BackColor = ((b_Symbol & 4) == 0 ? Color.Black : Color.White);
@@ -203,7 +203,7 @@ namespace Zeichengenerator_F2000
             // colours they had before.
             if (RB_12x10.Checked | RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
             {
-                a = (byte)(a + 1); //       ist für Byte 18
+                a++; //       ist für Byte 18
                 b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
                 HSp10.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
                 N1Sp10.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -212,7 +212,7 @@ namespace Zeichengenerator_F2000
                 N7Sp10.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                 N9Sp10.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                 N11Sp10.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                a = (byte)(a + 1); //       ist für Byte 19
+                a++; //       ist für Byte 19
                 b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
 
                 N2Sp10.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -226,7 +226,7 @@ namespace Zeichengenerator_F2000
                 // inside b_ZGNEU.
                 if (RB_12x14.Checked | RB_Symbol.Checked | RB_Symbol2.Checked)
                 {
-                    a = (byte)(a + 1); //       ist für Byte 20
+                    a++; //       ist für Byte 20
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
                     HSp11.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
                     N1Sp11.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -235,7 +235,7 @@ namespace Zeichengenerator_F2000
                     N7Sp11.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N9Sp11.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N11Sp11.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 21
+                    a++; //       ist für Byte 21
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
 
                     N2Sp11.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -244,7 +244,7 @@ namespace Zeichengenerator_F2000
                     N8Sp11.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N10Sp11.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N12Sp11.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 22
+                    a++; //       ist für Byte 22
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
                     HSp12.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
                     N1Sp12.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -253,7 +253,7 @@ namespace Zeichengenerator_F2000
                     N7Sp12.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N9Sp12.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N11Sp12.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 23
+                    a++; //       ist für Byte 23
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
 
                     N2Sp12.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -262,7 +262,7 @@ namespace Zeichengenerator_F2000
                     N8Sp12.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N10Sp12.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N12Sp12.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 24
+                    a++; //       ist für Byte 24
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
                     HSp13.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
                     N1Sp13.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -271,7 +271,7 @@ namespace Zeichengenerator_F2000
                     N7Sp13.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N9Sp13.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N11Sp13.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 25
+                    a++; //       ist für Byte 25
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
 
                     N2Sp13.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -280,7 +280,7 @@ namespace Zeichengenerator_F2000
                     N8Sp13.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N10Sp13.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N12Sp13.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 26
+                    a++; //       ist für Byte 26
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
                     HSp14.BackColor = ((b_Symbol & 1) == 0 ? Color.Black : Color.White);
                     N1Sp14.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -289,7 +289,7 @@ namespace Zeichengenerator_F2000
                     N7Sp14.BackColor = ((b_Symbol & 16) == 0 ? Color.Black : Color.White);
                     N9Sp14.BackColor = ((b_Symbol & 32) == 0 ? Color.Black : Color.White);
                     N11Sp14.BackColor = ((b_Symbol & 64) == 0 ? Color.Black : Color.White);
-                    a = (byte)(a + 1); //       ist für Byte 27
+                    a++; //       ist für Byte 27
                     b_Symbol = (b_ZGNEU[(i_Adresse + a)]);
 
                     N2Sp14.BackColor = ((b_Symbol & 2) == 0 ? Color.Black : Color.White);
@@ -346,14 +346,14 @@ namespace Zeichengenerator_F2000
                 {                            // kyrillischen Zeichen
                     // Cyrillic numbers 57 to 86 start at 1372. Example: number 60 at 12x14 gives
                     // 1372 + 3 * 28 = 1456.
-                    i_Adresse = (ushort)((1372) + (ZeichenNummer.Value - 57) * ByteProZeichen);
+                    i_Adresse = (ushort)(1372 + (ZeichenNummer.Value - 57) * ByteProZeichen);
                 }
                 else
                 {
                     // This branch is taken for every number from 57 when Cyrillic is not chosen.
                     // It is also taken for numbers from 87 when Cyrillic is chosen, so both cases
                     // start from 1238. Example: number 60 at 18 bytes gives 1238 + 3 * 18 = 1292.
-                    i_Adresse = (ushort)((1238) + (ZeichenNummer.Value - 57) * ByteProZeichen);
+                    i_Adresse = (ushort)(1238 + (ZeichenNummer.Value - 57) * ByteProZeichen);
                 }
             }
             // The last byte of the character must stay below 1968, or the number drops back to 1

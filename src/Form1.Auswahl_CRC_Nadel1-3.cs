@@ -546,10 +546,10 @@ namespace Zeichengenerator_F2000
             int tmp;
             // The index is the high byte of the running CRC XOR the new byte. Both are bytes, so
             // tmp is always in 0..255 and stays inside the 256-entry table.
-            tmp = (((byte)(i16_initvektor >> 8)) ^ by_Wert);
+            tmp = (i16_initvektor >> 8) ^ by_Wert;
             // The running value is shifted left by a whole byte and then XORed with the table
             // entry. For example, start value 0x0000 and byte 0x01 give index 1 and result 0x1021.
-            i16_initvektor = (UInt16)((UInt16)(i16_initvektor << 8) ^ (UInt16)(crc_tabccitt[tmp]));
+            i16_initvektor = (UInt16)((i16_initvektor << 8) ^ crc_tabccitt[tmp]);
             return i16_initvektor;
         }
         //------------- Ereignis Luftnadelbereich 1 ----------------------------------------------------//

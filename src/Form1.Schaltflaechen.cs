@@ -10,11 +10,11 @@ namespace Zeichengenerator_F2000
             // Pin 0 is handled by assignment rather than addition, so each row starts from a fresh
             // value and nothing carries over from the previous row.
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
             if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             // Row 1 is written at i_Adresse itself, which is the same place the i_Adresse + i - 1
             // formula would give for i = 1.
@@ -24,156 +24,156 @@ namespace Zeichengenerator_F2000
             // value.
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             i++;
             if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-            if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-            if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-            if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-            if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-            if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-            if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+            if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+            if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+            if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+            if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+            if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+            if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
             b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
             // After row 18 the 12x9 glyph is complete, with 18 bytes written. i now stands at 19,
             // ready for the optional extra rows.
@@ -184,21 +184,21 @@ namespace Zeichengenerator_F2000
             if (RB_12x10.Checked == true | RB_12x14.Checked == true | RB_Symbol.Checked == true | RB_Symbol2.Checked == true)
             {
                 if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                 b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                 i++;
                 if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                 b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                 i++;
                 // Rows 21 to 28 extend the glyph to 28 bytes. The last row has no increment
@@ -207,75 +207,75 @@ namespace Zeichengenerator_F2000
                 {
                     // Section 12x14
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                     i++;
                     if (bo_ByteNadel[i, 0] == true) { b_Symbol = 0; } else { b_Symbol = 1; }
-                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += (byte)(2); }
-                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += (byte)(4); }
-                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += (byte)(8); }
-                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += (byte)(16); }
-                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += (byte)(32); }
-                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += (byte)(64); }
+                    if (bo_ByteNadel[i, 1] == false) { b_Symbol += 2; }
+                    if (bo_ByteNadel[i, 2] == false) { b_Symbol += 4; }
+                    if (bo_ByteNadel[i, 3] == false) { b_Symbol += 8; }
+                    if (bo_ByteNadel[i, 4] == false) { b_Symbol += 16; }
+                    if (bo_ByteNadel[i, 5] == false) { b_Symbol += 32; }
+                    if (bo_ByteNadel[i, 6] == false) { b_Symbol += 64; }
                     b_ZGNEU[i_Adresse + i - 1] = b_Symbol;
                 }
             }
