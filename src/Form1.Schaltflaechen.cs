@@ -434,11 +434,11 @@ namespace Zeichengenerator_F2000
                                 // The first 2046 bytes feed the CRC, and the last two are the
                                 // stored checksum. This is the same split as in
                                 // BT_Speichern_Click.
-                                for (int i = 0; i < 2048; i++)
+                                for (int i = 0; i < ROM; i++)
                                 {
                                     // ReadByte returns an int, and the cast keeps its low byte.
                                     b_Datei[i] = (byte)BinStream.ReadByte();
-                                    if (i < 2046)
+                                    if (i < ROM - 2)
                                     { calcCRC16 = Crc16(calcCRC16, b_Datei[i]); }
                                 }
                                 BinStream.Close();
