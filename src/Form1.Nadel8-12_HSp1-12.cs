@@ -928,7 +928,7 @@ namespace Zeichengenerator_F2000
 			bt_uebernehmen.Enabled = true;
 		}
 		/// <summary>
-		/// HSp2 sets 3 and 4. The pairs never overlap, so every position from 1 to 24 at second
+		/// HSp2 sets 3 and 4. The pairs never overlap, so every position from 1 to 28 at second
 		/// index 0 belongs to exactly one H cell.
 		/// </summary>
 		private void HSp2_Click(object sender, EventArgs e)
@@ -1092,8 +1092,7 @@ namespace Zeichengenerator_F2000
 			bt_uebernehmen.Enabled = true;
 		}
 		/// <summary>
-		/// HSp12 covers 23 and 24, the last pair at second index 0. Positions 25 to 28 at this
-		/// second index are never written by the H row.
+		/// HSp12 covers 23 and 24; HSp13 and HSp14 cover 25 to 28.
 		/// </summary>
 		private void HSp12_Click(object sender, EventArgs e)
 		{
