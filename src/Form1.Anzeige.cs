@@ -303,14 +303,13 @@ namespace Zeichengenerator_F2000
         }
 
         /// <summary>
-        /// The steps must stay in this order, because Anzeige_Zeichen reads i_Adresse and that is
-        /// only correct after StartAdresse has run for the new number.
+        /// ZeicheNummeraktualisieren runs StartAdresse before Anzeige_Zeichen, because
+        /// Anzeige_Zeichen reads i_Adresse and that is only correct after StartAdresse has run for
+        /// the new number.
         /// </summary>
         private void ZeichenNummer_ValueChanged(object sender, EventArgs e)
         {
             ZeicheNummeraktualisieren();
-            StartAdresse();
-            Anzeige_Zeichen();
         }
 
 
